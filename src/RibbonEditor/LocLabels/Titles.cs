@@ -12,7 +12,7 @@ namespace RibbonEditor.LocLabels
 	/// Holds the localized titles of one label, kept in file order so writing back keeps them in
 	/// the order they were read.
 	/// </summary>
-	public class Titles
+	public class Titles : AppCode.IXmlBuildable
 	{
 			#region Properties, Member Variables
 
@@ -89,6 +89,11 @@ namespace RibbonEditor.LocLabels
 					AppCode.ContextMenuStripHelper.AddDisplayXmlMenu(contextMenu, true);
 
 					titles.ContextMenuStrip = contextMenu;
+
+					foreach (Title title in TitleList)
+					{
+						title.BuildTreeViewElement(titles);
+					}
 
 					parentNode.Nodes.Add(titles);
 				}

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 using RibbonEditor.AppCode;
-using RibbonEditor.Enumerations;
+using static RibbonEditor.Enumerations;
 
 namespace RibbonEditor.Rules
 {
