@@ -1,3 +1,4 @@
+using System;
 using System.Xml;
 
 namespace RibbonEditor
@@ -23,6 +24,36 @@ namespace RibbonEditor
         {
             XmlAttribute attribute = node.Attributes == null ? null : node.Attributes[name];
             return attribute == null ? string.Empty : attribute.Value;
+        }
+
+        /// <summary>
+        /// An integer attribute; null when the node does not have it, and a text that is not a whole
+        /// number throws.
+        /// </summary>
+        public static int? GetIntAttribute(XmlNode node, string name)
+        {
+            string value = GetAttribute(node, name);
+            return value.Length > 0 ? int.Parse(value) : (int?)null;
+        }
+
+        /// <summary>
+        /// A boolean attribute; null when the node does not have it. Only the exact lowercase text
+        /// "true" gives true.
+        /// </summary>
+        public static bool? GetBoolAttribute(XmlNode node, string name)
+        {
+            string value = GetAttribute(node, name);
+            return value.Length > 0 ? value == "true" : (bool?)null;
+        }
+
+        /// <summary>
+        /// An enumeration attribute; null when the node does not have it. The name is matched case
+        /// sensitively, and an unknown one throws.
+        /// </summary>
+        public static T? GetEnumAttribute<T>(XmlNode node, string name) where T : struct
+        {
+            string value = GetAttribute(node, name);
+            return value.Length > 0 ? (T)Enum.Parse(typeof(T), value) : (T?)null;
         }
 
         /// <summary>

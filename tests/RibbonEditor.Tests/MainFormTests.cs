@@ -26,14 +26,20 @@ namespace RibbonEditor.Tests
             return (TreeView)form.Controls.Find("treeView", true).Single();
         }
 
+        internal static MainForm Opened(string xml, string path)
+        {
+            File.WriteAllText(path, xml);
+            var form = new MainForm();
+            form.OpenFile(path);
+            return form;
+        }
+
         [Fact]
         public void AFileOpenedAndSavedComesBackTheSame()
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, Ribbon);
-            using (var form = new MainForm())
+            using (var form = Opened(Ribbon, path))
             {
-                form.OpenFile(path);
                 Assert.Equal(new[] { "RibbonDiffXml", "CommandDefinition (C)", "RuleDefinitions", "LocLabel (T)" }, TreeOf(form).Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "Templates", "DisplayRules", "DisplayRules", "Titles" }, TreeOf(form).Nodes.Cast<TreeNode>().Select(n => n.Nodes[0].Text));
 
@@ -45,6 +51,25 @@ namespace RibbonEditor.Tests
                 form.SaveFile();
                 Assert.Equal(Ui.Xml(Ribbon.Replace("</Titles>", "<Title /></Titles>")).OuterXml, Normalized(path));
             }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void DeletedDefinitionsLeaveTheSavedFile()
+        {
+            const string button = "<Button CommandType=\"OptionSelection\" Id=\"B\" Image16by16Left=\"-4\" LabelText=\"Go\" />";
+            string ribbon = "<RibbonDiffXml><CustomActions><CustomAction Id=\"A\"><CommandUIDefinition>" + CommandUIDefinitionTests.NestedTab + "<Button Id=\"Top\" /></CommandUIDefinition></CustomAction></CustomActions></RibbonDiffXml>";
+            string path = Path.GetTempFileName();
+            using (var form = Opened(ribbon, path))
+            {
+                TreeNode place = TreeOf(form).Nodes[0];
+                Assert.Equal("CommandUIDefinition (A)", place.Text);
+                Ui.Click(place.Nodes[0].Nodes[1].Nodes[0].Nodes[0].Nodes[0], "Delete");
+                Ui.Click(place.Nodes[1], "Delete");
+                form.SaveFile();
+            }
+            Assert.Contains(button, ribbon);
+            Assert.Equal(Ui.Xml(ribbon.Replace(button, "").Replace("<Button Id=\"Top\" />", "")).OuterXml, Normalized(path));
             File.Delete(path);
         }
     }

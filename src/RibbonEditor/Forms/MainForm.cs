@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using RibbonEditor.AppCode;
+using RibbonEditor.CommandUIDefinitionClasses;
 using RibbonEditor.LocLabels;
 
 namespace RibbonEditor.Forms
@@ -32,8 +33,8 @@ namespace RibbonEditor.Forms
         #region Methods
 
         /// <summary>
-        /// Reads the templates, display rules and titles of the file, each under a node for the
-        /// element that holds it.
+        /// Reads the CommandUIDefinition elements, templates, display rules and titles of the file,
+        /// each under a node for the element that holds it.
         /// </summary>
         internal void OpenFile(string path)
         {
@@ -48,7 +49,7 @@ namespace RibbonEditor.Forms
                 Text = "RibbonEditor - " + path;
 
                 Dictionary<XmlNode, TreeNode> placeNodes = new Dictionary<XmlNode, TreeNode>();
-                foreach (XmlNode element in document.SelectNodes("//Templates|//DisplayRules|//Titles"))
+                foreach (XmlNode element in document.SelectNodes("//CommandUIDefinition/*|//Templates|//DisplayRules|//Titles"))
                 {
                     TreeNode placeNode;
                     if (!placeNodes.TryGetValue(element.ParentNode, out placeNode))
@@ -57,8 +58,11 @@ namespace RibbonEditor.Forms
                         placeNodes.Add(element.ParentNode, placeNode);
                     }
                     int count = placeNode.Nodes.Count;
-                    switch (element.Name)
+                    switch (element.ParentNode.Name == "CommandUIDefinition" ? "CommandUIDefinition" : element.Name)
                     {
+                        case "CommandUIDefinition":
+                            UIDefinitionHelper.GetCommandUIDefFromXml(element).BuildTreeViewElement(placeNode);
+                            break;
                         case "Templates":
                             new _Global.Templates(element).BuildTreeViewElement(placeNode);
                             break;

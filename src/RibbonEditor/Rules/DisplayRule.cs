@@ -16,13 +16,7 @@ namespace RibbonEditor.Rules
 
         public List<IDisplayRule> Rules;
 
-        private string _id;
-
-        public string Id
-        {
-            get { return _id; }
-            set { _id = value; }
-        }
+        public string Id { get; set; }
 
         private bool isDefinition = false;
 
@@ -45,10 +39,7 @@ namespace RibbonEditor.Rules
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "Id").Length > 0)
-                {
-                    this.Id = XmlHelper.GetAttribute(node, "Id");
-                }
+                this.Id = XmlHelper.GetAttribute(node, "Id");
                 if (isDefinition)
                 {
                     foreach (XmlNode ruleNode in node.SelectNodes("*"))

@@ -10,38 +10,19 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class ControlRef : ITemplate, IXmlBuildable
     {
-        private string _templateAlias;
-        private Enumerations.DisplayMode? _displayMode;
-
-        public string TemplateAlias
-        {
-            get { return _templateAlias; }
-            set { _templateAlias = value; }
-        }
-
-        public Enumerations.DisplayMode? DisplayMode
-        {
-            get { return _displayMode; }
-            set { _displayMode = value; }
-        }
+        public string TemplateAlias { get; set; }
+        public Enumerations.DisplayMode? DisplayMode { get; set; }
 
         public ControlRef()
         {
         }
 
         public ControlRef(XmlNode node)
-            : this()
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "TemplateAlias").Length > 0)
-                {
-                    TemplateAlias = XmlHelper.GetAttribute(node, "TemplateAlias");
-                }
-                if (XmlHelper.GetAttribute(node, "DisplayMode").Length > 0)
-                {
-                    DisplayMode = (Enumerations.DisplayMode)Enum.Parse(typeof(Enumerations.DisplayMode), XmlHelper.GetAttribute(node, "DisplayMode"));
-                }
+                TemplateAlias = XmlHelper.GetAttribute(node, "TemplateAlias");
+                DisplayMode = XmlHelper.GetEnumAttribute<Enumerations.DisplayMode>(node, "DisplayMode");
             }
             catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
@@ -56,27 +37,17 @@ namespace RibbonEditor.Templates
                 XmlHelper.AddAttribute(node, "TemplateAlias", TemplateAlias);
                 XmlHelper.AddAttribute(node, "DisplayMode", DisplayMode);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        public void BuildTreeViewElement(TreeNode parentNode)
-        {
-            try
-            {
-                TreeNode node = new TreeNode("ControlRef");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                parentNode.Nodes.Add(node);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         #endregion
+
+        public void BuildTreeViewElement(TreeNode parentNode)
+        {
+            TreeNode node = new TreeNode("ControlRef");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            parentNode.Nodes.Add(node);
+        }
     }
 }

@@ -11,20 +11,8 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class GroupTemplate : IXmlBuildable, IChildDeletable
     {
-        private string _id;
-        private List<Layout> _layouts;
-
-        public string Id
-        {
-            get { return _id; }
-            set { _id = value; }
-        }
-
-        public List<Layout> Layouts
-        {
-            get { return _layouts; }
-            set { _layouts = value; }
-        }
+        public string Id { get; set; }
+        public List<Layout> Layouts { get; set; }
 
         public GroupTemplate()
         {
@@ -39,10 +27,7 @@ namespace RibbonEditor.Templates
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "Id").Length > 0)
-                {
-                    Id = XmlHelper.GetAttribute(node, "Id");
-                }
+                Id = XmlHelper.GetAttribute(node, "Id");
                 foreach (XmlNode childNode in node.SelectNodes("Layout"))
                 {
                     Layouts.Add(new Layout(childNode));
@@ -64,47 +49,26 @@ namespace RibbonEditor.Templates
                     child.AddNode(node);
                 }
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
+
+        #endregion
 
         public void BuildTreeViewElement(TreeNode parentNode)
         {
-            try
+            TreeNode node = new TreeNode("GroupTemplate");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            foreach (Layout child in Layouts)
             {
-                TreeNode node = new TreeNode("GroupTemplate");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                foreach (Layout child in Layouts)
-                {
-                    child.BuildTreeViewElement(node);
-                }
-                parentNode.Nodes.Add(node);
+                child.BuildTreeViewElement(node);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            parentNode.Nodes.Add(node);
         }
-
-        #endregion
-
-        #region IChildDeletable Members
 
         public void DeleteChild(object o)
         {
-            try
-            {
-                if (o is Layout) Layouts.Remove((Layout)o);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (o is Layout) Layouts.Remove((Layout)o);
         }
-
-        #endregion
     }
 }

@@ -11,27 +11,9 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class Layout : IXmlBuildable, IChildDeletable
     {
-        private string _title;
-        private string _layoutTitle;
-        private List<Section> _sections;
-
-        public string Title
-        {
-            get { return _title; }
-            set { _title = value; }
-        }
-
-        public string LayoutTitle
-        {
-            get { return _layoutTitle; }
-            set { _layoutTitle = value; }
-        }
-
-        public List<Section> Sections
-        {
-            get { return _sections; }
-            set { _sections = value; }
-        }
+        public string Title { get; set; }
+        public string LayoutTitle { get; set; }
+        public List<Section> Sections { get; set; }
 
         public Layout()
         {
@@ -46,14 +28,8 @@ namespace RibbonEditor.Templates
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "Title").Length > 0)
-                {
-                    Title = XmlHelper.GetAttribute(node, "Title");
-                }
-                if (XmlHelper.GetAttribute(node, "LayoutTitle").Length > 0)
-                {
-                    LayoutTitle = XmlHelper.GetAttribute(node, "LayoutTitle");
-                }
+                Title = XmlHelper.GetAttribute(node, "Title");
+                LayoutTitle = XmlHelper.GetAttribute(node, "LayoutTitle");
                 foreach (XmlNode childNode in node.SelectNodes("Section"))
                 {
                     Sections.Add(new Section(childNode));
@@ -76,47 +52,26 @@ namespace RibbonEditor.Templates
                     child.AddNode(node);
                 }
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
+
+        #endregion
 
         public void BuildTreeViewElement(TreeNode parentNode)
         {
-            try
+            TreeNode node = new TreeNode("Layout");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            foreach (Section child in Sections)
             {
-                TreeNode node = new TreeNode("Layout");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                foreach (Section child in Sections)
-                {
-                    child.BuildTreeViewElement(node);
-                }
-                parentNode.Nodes.Add(node);
+                child.BuildTreeViewElement(node);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            parentNode.Nodes.Add(node);
         }
-
-        #endregion
-
-        #region IChildDeletable Members
 
         public void DeleteChild(object o)
         {
-            try
-            {
-                if (o is Section) Sections.Remove((Section)o);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (o is Section) Sections.Remove((Section)o);
         }
-
-        #endregion
     }
 }

@@ -11,20 +11,8 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class RibbonTemplates : IXmlBuildable, IChildDeletable
     {
-        private string _id;
-        private List<GroupTemplate> _groupTemplates;
-
-        public string Id
-        {
-            get { return _id; }
-            set { _id = value; }
-        }
-
-        public List<GroupTemplate> GroupTemplates
-        {
-            get { return _groupTemplates; }
-            set { _groupTemplates = value; }
-        }
+        public string Id { get; set; }
+        public List<GroupTemplate> GroupTemplates { get; set; }
 
         public RibbonTemplates()
         {
@@ -39,10 +27,7 @@ namespace RibbonEditor.Templates
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "Id").Length > 0)
-                {
-                    Id = XmlHelper.GetAttribute(node, "Id");
-                }
+                Id = XmlHelper.GetAttribute(node, "Id");
                 foreach (XmlNode childNode in node.SelectNodes("GroupTemplate"))
                 {
                     GroupTemplates.Add(new GroupTemplate(childNode));
@@ -64,47 +49,26 @@ namespace RibbonEditor.Templates
                     child.AddNode(node);
                 }
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
+
+        #endregion
 
         public void BuildTreeViewElement(TreeNode parentNode)
         {
-            try
+            TreeNode node = new TreeNode("RibbonTemplates");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            foreach (GroupTemplate child in GroupTemplates)
             {
-                TreeNode node = new TreeNode("RibbonTemplates");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                foreach (GroupTemplate child in GroupTemplates)
-                {
-                    child.BuildTreeViewElement(node);
-                }
-                parentNode.Nodes.Add(node);
+                child.BuildTreeViewElement(node);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            parentNode.Nodes.Add(node);
         }
-
-        #endregion
-
-        #region IChildDeletable Members
 
         public void DeleteChild(object o)
         {
-            try
-            {
-                if (o is GroupTemplate) GroupTemplates.Remove((GroupTemplate)o);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (o is GroupTemplate) GroupTemplates.Remove((GroupTemplate)o);
         }
-
-        #endregion
     }
 }

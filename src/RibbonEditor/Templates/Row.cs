@@ -11,13 +11,7 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class Row : IXmlBuildable, IChildDeletable
     {
-        private List<ITemplate> _children;
-
-        public List<ITemplate> Children
-        {
-            get { return _children; }
-            set { _children = value; }
-        }
+        public List<ITemplate> Children { get; set; }
 
         public Row()
         {
@@ -59,47 +53,26 @@ namespace RibbonEditor.Templates
                     child.AddNode(node);
                 }
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
+
+        #endregion
 
         public void BuildTreeViewElement(TreeNode parentNode)
         {
-            try
+            TreeNode node = new TreeNode("Row");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            foreach (ITemplate child in Children)
             {
-                TreeNode node = new TreeNode("Row");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                foreach (ITemplate child in Children)
-                {
-                    child.BuildTreeViewElement(node);
-                }
-                parentNode.Nodes.Add(node);
+                child.BuildTreeViewElement(node);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            parentNode.Nodes.Add(node);
         }
-
-        #endregion
-
-        #region IChildDeletable Members
 
         public void DeleteChild(object o)
         {
-            try
-            {
-                if (o is ITemplate) Children.Remove((ITemplate)o);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (o is ITemplate) Children.Remove((ITemplate)o);
         }
-
-        #endregion
     }
 }

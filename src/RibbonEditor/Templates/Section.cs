@@ -11,27 +11,9 @@ namespace RibbonEditor.Templates
     /// </summary>
     public class Section : IXmlBuildable, IChildDeletable
     {
-        private Enumerations.SectionType? _type;
-        private Enumerations.SectionAlignment? _alignment;
-        private List<Row> _rows;
-
-        public Enumerations.SectionType? Type
-        {
-            get { return _type; }
-            set { _type = value; }
-        }
-
-        public Enumerations.SectionAlignment? Alignment
-        {
-            get { return _alignment; }
-            set { _alignment = value; }
-        }
-
-        public List<Row> Rows
-        {
-            get { return _rows; }
-            set { _rows = value; }
-        }
+        public Enumerations.SectionType? Type { get; set; }
+        public Enumerations.SectionAlignment? Alignment { get; set; }
+        public List<Row> Rows { get; set; }
 
         public Section()
         {
@@ -46,14 +28,8 @@ namespace RibbonEditor.Templates
         {
             try
             {
-                if (XmlHelper.GetAttribute(node, "Type").Length > 0)
-                {
-                    Type = (Enumerations.SectionType)Enum.Parse(typeof(Enumerations.SectionType), XmlHelper.GetAttribute(node, "Type"));
-                }
-                if (XmlHelper.GetAttribute(node, "Alignment").Length > 0)
-                {
-                    Alignment = (Enumerations.SectionAlignment)Enum.Parse(typeof(Enumerations.SectionAlignment), XmlHelper.GetAttribute(node, "Alignment"));
-                }
+                Type = XmlHelper.GetEnumAttribute<Enumerations.SectionType>(node, "Type");
+                Alignment = XmlHelper.GetEnumAttribute<Enumerations.SectionAlignment>(node, "Alignment");
                 foreach (XmlNode childNode in node.SelectNodes("Row"))
                 {
                     Rows.Add(new Row(childNode));
@@ -76,47 +52,26 @@ namespace RibbonEditor.Templates
                     child.AddNode(node);
                 }
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
+
+        #endregion
 
         public void BuildTreeViewElement(TreeNode parentNode)
         {
-            try
+            TreeNode node = new TreeNode("Section");
+            node.Tag = this;
+            node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
+            foreach (Row child in Rows)
             {
-                TreeNode node = new TreeNode("Section");
-                node.Tag = this;
-                node.ContextMenuStrip = ContextMenuStripHelper.BuildStandardContextMenuStrip(node);
-                foreach (Row child in Rows)
-                {
-                    child.BuildTreeViewElement(node);
-                }
-                parentNode.Nodes.Add(node);
+                child.BuildTreeViewElement(node);
             }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            parentNode.Nodes.Add(node);
         }
-
-        #endregion
-
-        #region IChildDeletable Members
 
         public void DeleteChild(object o)
         {
-            try
-            {
-                if (o is Row) Rows.Remove((Row)o);
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (o is Row) Rows.Remove((Row)o);
         }
-
-        #endregion
     }
 }
