@@ -95,6 +95,7 @@ namespace RibbonEditor.Forms
             this.treeView.Name = "treeView";
             this.treeView.Size = new System.Drawing.Size(400, 587);
             this.treeView.TabIndex = 0;
+            this.treeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView_AfterSelect);
             // 
             // panel
             // 

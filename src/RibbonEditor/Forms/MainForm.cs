@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using System.Xml;
 using RibbonEditor.AppCode;
 using RibbonEditor.CommandUIDefinitionClasses;
+using RibbonEditor.Controls;
+using RibbonEditor.Controls.CommandUIDefinitions;
 using RibbonEditor.LocLabels;
 
 namespace RibbonEditor.Forms
@@ -46,6 +48,7 @@ namespace RibbonEditor.Forms
                 fileName = path;
                 elements.Clear();
                 treeView.Nodes.Clear();
+                panel.Controls.Clear();
                 Text = "RibbonEditor - " + path;
 
                 Dictionary<XmlNode, TreeNode> placeNodes = new Dictionary<XmlNode, TreeNode>();
@@ -100,13 +103,22 @@ namespace RibbonEditor.Forms
         }
 
         /// <summary>
-        /// Writes each object in place of the element it was read from, removes the elements whose
-        /// nodes were deleted, and saves the file; the rest of the file stays as read.
+        /// Commits the open panel as leaving it does, writes each object in place of the element it
+        /// was read from, removes the elements whose nodes were deleted, and saves the file; the
+        /// rest of the file stays as read.
         /// </summary>
         internal void SaveFile()
         {
             try
             {
+                foreach (Control control in panel.Controls)
+                {
+                    if (UserControlHelper.LeaveControl(control))
+                    {
+                        (control as ToggleButtonControl)?.Save();
+                        (control as TextBoxControl)?.Save();
+                    }
+                }
                 foreach (TreeNode node in new List<TreeNode>(elements.Keys))
                 {
                     XmlNode element = elements[node];
@@ -137,6 +149,29 @@ namespace RibbonEditor.Forms
         #endregion Methods
 
         #region Events
+
+        /// <summary>
+        /// Shows the edit panel of a selected toggle button or text box.
+        /// </summary>
+        private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            try
+            {
+                panel.Controls.Clear();
+                if (e.Node.Tag is ToggleButton)
+                {
+                    panel.Controls.Add(new ToggleButtonControl((ToggleButton)e.Node.Tag));
+                }
+                else if (e.Node.Tag is CommandUIDefinitionClasses.TextBox)
+                {
+                    panel.Controls.Add(new TextBoxControl((CommandUIDefinitionClasses.TextBox)e.Node.Tag));
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occured: " + ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
