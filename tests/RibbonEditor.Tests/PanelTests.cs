@@ -81,6 +81,21 @@ namespace RibbonEditor.Tests
         }
 
         [Fact]
+        public void APanelGivenAnotherElementShowsAndSavesThatElement()
+        {
+            var panel = new ToggleButtonControl(new CommandUIDefinitionClasses.ToggleButton(Ui.Xml(ToggleButton)));
+            var other = new CommandUIDefinitionClasses.ToggleButton(Ui.Xml(ToggleButton.Replace("Old", "Other")));
+            panel.InnerButton = other;
+            panel.Save();
+            Assert.Equal(ToggleButton.Replace("Old", "Other"), Ui.Written(panel.BuildObjectXml));
+
+            var box = new TextBoxControl(new CommandUIDefinitionClasses.TextBox(Ui.Xml(TextBox)));
+            box.InnerTextBox = new CommandUIDefinitionClasses.TextBox(Ui.Xml(TextBox.Replace("TX", "TY")));
+            box.Save();
+            Assert.Equal(TextBox.Replace("TX", "TY"), Ui.Written(box.BuildObjectXml));
+        }
+
+        [Fact]
         public void AnIntegerOfTheWrongSignOrNoNumberMakesThePanelInvalid()
         {
             var panel = new ToggleButtonControl(new CommandUIDefinitionClasses.ToggleButton(Ui.Xml(ToggleButton)));

@@ -312,7 +312,7 @@ namespace RibbonEditor.Controls.CommandUIDefinitions
         public RibbonEditor.CommandUIDefinitionClasses.TextBox InnerTextBox
         {
             get { return innerTextBox; }
-            set { innerTextBox = value; }
+            set { innerTextBox = value; FillControls(); }
         }
     }
 }

@@ -20,11 +20,11 @@ namespace RibbonEditor.Controls.CommandUIDefinitions
             {
                 return innerButton;
             }
-            // Swapping the button does not refresh the fields, so a later Save copies whatever is
-            // still displayed onto the new button.
+            // Swapping the button refills the fields, so a later Save writes the new button's values.
             set
             {
                 innerButton = value;
+                FillControls();
             }
         }
 
