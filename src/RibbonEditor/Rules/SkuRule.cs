@@ -68,7 +68,7 @@ namespace RibbonEditor.Rules
             catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
-        #region IXmlBuildable Memebers
+        #region IXmlBuildable Members
 
         public void AddNode(XmlNode enableRuleNode)
         {

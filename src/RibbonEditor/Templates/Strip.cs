@@ -52,9 +52,9 @@ namespace RibbonEditor.Templates
             try
             {
                 XmlNode node = XmlHelper.AddNode(rowNode, "Strip");
-                foreach (ControlRef mp in ControlRefs)
+                foreach (ControlRef controlRef in ControlRefs)
                 {
-                    mp.AddNode(node);
+                    controlRef.AddNode(node);
                 }
             }
             catch (Exception x)
@@ -76,9 +76,9 @@ namespace RibbonEditor.Templates
                 // The menu is built before the children are added, and it holds this node in its
                 // own Tag for the click handler.
                 node.ContextMenuStrip = BuildContextMenu(node);
-                foreach (ControlRef mp in ControlRefs)
+                foreach (ControlRef controlRef in ControlRefs)
                 {
-                    mp.BuildTreeViewElement(node);
+                    controlRef.BuildTreeViewElement(node);
                 }
                 parentNode.Nodes.Add(node);
             }
@@ -94,12 +94,12 @@ namespace RibbonEditor.Templates
         private ContextMenuStrip BuildContextMenu(TreeNode relatedNode)
         {
             // The only menu item adds a ControlRef, so any click on this menu means "add".
-            ToolStripMenuItem delete = new ToolStripMenuItem("Add Control Ref");
+            ToolStripMenuItem addControlRefMenuItem = new ToolStripMenuItem("Add Control Ref");
 
             var contextMenu = new ContextMenuStrip();
             contextMenu.ItemClicked += cms_ItemClicked;
             contextMenu.Tag = relatedNode;
-            contextMenu.Items.Add(delete);
+            contextMenu.Items.Add(addControlRefMenuItem);
             return contextMenu;
         }
 

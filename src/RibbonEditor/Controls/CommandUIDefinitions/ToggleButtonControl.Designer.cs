@@ -432,7 +432,7 @@ namespace RibbonEditor.Controls.CommandUIDefinitions
             this.Controls.Add(this.referencedControlCommand);
             this.Name = "ToggleButtonControl";
             this.Size = new System.Drawing.Size(413, 552);
-            this.Leave += new System.EventHandler(this.ButtonControl_Leave);
+            this.Leave += new System.EventHandler(this.ToggleButtonControl_Leave);
             this.ResumeLayout(false);
 
         }

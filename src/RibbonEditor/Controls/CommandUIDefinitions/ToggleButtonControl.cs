@@ -166,7 +166,7 @@ namespace RibbonEditor.Controls.CommandUIDefinitions
         /// Wired to this panel's Leave event, so edits are saved when focus moves out of the whole
         /// panel, not out of each field.
         /// </summary>
-        private void ButtonControl_Leave(object sender, EventArgs e)
+        private void ToggleButtonControl_Leave(object sender, EventArgs e)
         {
             try
             {
