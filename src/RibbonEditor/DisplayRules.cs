@@ -50,8 +50,7 @@ namespace RibbonEditor
                 {
                     // The flag passed to DisplayRule is the inverse of isFromCommandDefinition,
                     // matching the false/true used when rules are added from the menu.
-                    DisplayRule dRule = new DisplayRule(xmlDRule, !isFromCommandDefinition);
-                    this.Rules.Add(dRule);
+                    this.Rules.Add(new DisplayRule(xmlDRule, !isFromCommandDefinition));
                 }
             }
             catch (Exception ex)

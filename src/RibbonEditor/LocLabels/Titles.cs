@@ -36,9 +36,7 @@ namespace RibbonEditor.LocLabels
 					// the titles read before it stay in the list and the rest are dropped.
 					foreach (XmlNode childNode in node.ChildNodes)
 					{
-						Title otitle = new Title(childNode);
-
-						TitleList.Add(otitle);
+						TitleList.Add(new Title(childNode));
 					}
 				}
 				catch (System.Exception ex)

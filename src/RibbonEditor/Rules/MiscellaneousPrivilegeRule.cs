@@ -54,13 +54,13 @@ namespace RibbonEditor.Rules
                 {
                     // Only the exact lowercase text "true" gives true. "True" or "1" are read as
                     // false.
-                    this.Default = (XmlHelper.GetAttribute(node, "Default") == "true" ? true : false);
+                    this.Default = XmlHelper.GetAttribute(node, "Default") == "true";
                 }
                 // An empty attribute leaves its property at the default: false for the flags, null
                 // for name and depth.
                 if (XmlHelper.GetAttribute(node, "InvertResult").Length > 0)
                 {
-                    this.InvertResult = (XmlHelper.GetAttribute(node, "InvertResult") == "true" ? true : false);
+                    this.InvertResult = XmlHelper.GetAttribute(node, "InvertResult") == "true";
                 }
                 if (XmlHelper.GetAttribute(node, "PrivilegeName").Length > 0)
                 {

@@ -52,11 +52,11 @@ namespace RibbonEditor.Rules
                 if (XmlHelper.GetAttribute(node, "Default").Length > 0)
                 {
                     // Only the exact lowercase "true" sets the flag; "True" or "1" gives false.
-                    Default = (XmlHelper.GetAttribute(node, "Default") == "true") ? true : false;
+                    Default = XmlHelper.GetAttribute(node, "Default") == "true";
                 }
                 if (XmlHelper.GetAttribute(node, "InvertResult").Length > 0)
                 {
-                    InvertResult = (XmlHelper.GetAttribute(node, "InvertResult") == "true") ? true : false;
+                    InvertResult = XmlHelper.GetAttribute(node, "InvertResult") == "true";
                 }
                 if (XmlHelper.GetAttribute(node, "Sku").Length > 0)
                 {

@@ -38,8 +38,7 @@ namespace RibbonEditor.Templates
             {
                 foreach (XmlNode childNode in node.SelectNodes("ControlRef"))
                 {
-                    ControlRef cr = new ControlRef(childNode);
-                    ControlRefs.Add(cr);
+                    ControlRefs.Add(new ControlRef(childNode));
                 }
             }
             catch (Exception x) { MessageBox.Show("An error occured: " + x.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
